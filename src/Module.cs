@@ -1,0 +1,124 @@
+using System;
+
+class Module
+{
+    public static Random randoom;
+	internal static void printi(int value)
+	{
+		Console.WriteLine(value);
+	}
+
+	internal static void printr(float value)
+	{
+		Console.WriteLine(value);
+	}
+
+	internal static void printch(char value)
+	{
+		Console.WriteLine(value);
+	}
+
+	internal static int read()
+	{
+		return int.Parse(Console.ReadLine());
+	}
+
+	internal static float itf(int value)
+	{
+		return value;
+	}
+
+	internal static int fti(float value)
+	{
+		return (int)value;
+	}
+
+	public static char readch()
+	{
+		char ch = Console.ReadKey().KeyChar;
+		return ch;
+	}
+
+	public static float readr()
+	{
+		bool flag = false;
+		string s;
+		float result = 0f;
+		do
+		{
+			s = Console.ReadLine();
+			try
+			{
+				result = float.Parse(s);
+				flag = true;
+			}
+			catch (FormatException)
+			{
+			}
+			catch (Exception)
+			{
+			}
+		}
+		while (!flag);
+		return result;
+	}
+
+	public static int random(int max)
+	{
+		int num = randoom.Next(0, max);
+		return num;
+	}
+
+	public static void main()
+	{
+		randoom = new Random();
+		char ch;
+		int[] size = new int[1];
+		ch = 'x';
+		printch(ch);
+		printch('a');
+		printr(average(1f, 4f));
+		dynarray(size, 100);
+		printi(size[2]);
+	}
+
+	public static void dynarray(int[] array, int length)
+	{
+		int[] arr = new int[length];
+		printi(arr[2]);
+		array = arr;
+	}
+
+	public static float square(float value)
+	{
+		return value * value;
+	}
+
+	public static float average(float first, float second)
+	{
+		return (first + second) / 2f;
+	}
+
+	public static float sqrt(float value)
+	{
+		float x = 1f;
+		while (true)
+		{
+			if (!(abs(square(x) - value) >= 0.001f))
+			{
+				break;
+			}
+			x = average(x, value / x);
+		}
+		return x;
+	}
+
+	public static float abs(float value)
+	{
+		if (value < 0f)
+		{
+			value = -value;
+		}
+		return value;
+	}
+}
