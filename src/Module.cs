@@ -69,7 +69,7 @@ class Module
 		return num;
 	}
 
-	public static void main()
+	public static void Main()
 	{
 		randoom = new Random();
 		char ch;
@@ -78,11 +78,11 @@ class Module
 		printch(ch);
 		printch('a');
 		printr(average(1f, 4f));
-		dynarray(size, 100);
+		dynarray(ref size, 100);
 		printi(size[2]);
 	}
 
-	public static void dynarray(int[] array, int length)
+	public static void dynarray(ref int[] array, int length)
 	{
 		int[] arr = new int[length];
 		printi(arr[2]);

@@ -1,0 +1,28 @@
+using System;
+using System.IO;
+using Xunit;
+
+public class Tests
+{
+	[Fact]
+	public void MainRunsToItsEnd()
+	{
+		var output = new StringWriter();
+		Console.SetOut(output);
+		Module.Main();
+		Assert.Equal("x\na\n2.5\n0\n0\n", output.ToString());
+	}
+
+	[Fact]
+	public void ReadrPassesOverLinesThatAreNotNumbers()
+	{
+		Console.SetIn(new StringReader("abc\n\n1.5\n"));
+		Assert.Equal(1.5f, Module.readr());
+	}
+
+	[Fact]
+	public void SqrtOfTwo()
+	{
+		Assert.Equal(1.414f, Module.sqrt(2f), 3);
+	}
+}
