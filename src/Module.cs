@@ -101,10 +101,14 @@ class Module
 
 	public static float sqrt(float value)
 	{
+		if (value < 0f)
+		{
+			return float.NaN;
+		}
 		float x = 1f;
 		while (true)
 		{
-			if (!(abs(square(x) - value) >= 0.001f))
+			if (!(abs(square(x) - value) > 0.001f * value))
 			{
 				break;
 			}

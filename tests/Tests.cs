@@ -21,8 +21,10 @@ public class Tests
 	}
 
 	[Fact]
-	public void SqrtOfTwo()
+	public void SqrtOfTwoOfALargeValueAndOfANegative()
 	{
 		Assert.Equal(1.414f, Module.sqrt(2f), 3);
+		Assert.Equal(316.23f, Module.sqrt(100000f), 2);
+		Assert.True(float.IsNaN(Module.sqrt(-1f)));
 	}
 }
