@@ -55,7 +55,7 @@ class Module
 			catch (FormatException)
 			{
 			}
-			catch (Exception)
+			catch (Exception) when (s != null)
 			{
 			}
 		}

@@ -14,10 +14,11 @@ public class Tests
 	}
 
 	[Fact]
-	public void ReadrPassesOverLinesThatAreNotNumbers()
+	public void ReadrPassesOverLinesThatAreNotNumbersAndStopsAtTheEnd()
 	{
 		Console.SetIn(new StringReader("abc\n\n1.5\n"));
 		Assert.Equal(1.5f, Module.readr());
+		Assert.Throws<ArgumentNullException>(() => Module.readr());
 	}
 
 	[Fact]
