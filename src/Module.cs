@@ -2,7 +2,7 @@ using System;
 
 class Module
 {
-    public static Random randoom;
+	public static Random generator;
 	internal static void printi(int value)
 	{
 		Console.WriteLine(value);
@@ -65,13 +65,13 @@ class Module
 
 	public static int random(int max)
 	{
-		int num = randoom.Next(0, max);
+		int num = generator.Next(0, max);
 		return num;
 	}
 
 	public static void Main()
 	{
-		randoom = new Random();
+		generator = new Random();
 		char ch;
 		int[] size = new int[1];
 		ch = 'x';
