@@ -41,7 +41,7 @@ class Module
 
 	public static float readr()
 	{
-		bool flag = false;
+		bool parsed = false;
 		string s;
 		float result = 0f;
 		do
@@ -50,7 +50,7 @@ class Module
 			try
 			{
 				result = float.Parse(s);
-				flag = true;
+				parsed = true;
 			}
 			catch (FormatException)
 			{
@@ -59,7 +59,7 @@ class Module
 			{
 			}
 		}
-		while (!flag);
+		while (!parsed);
 		return result;
 	}
 
