@@ -73,13 +73,13 @@ class Module
 	{
 		generator = new Random();
 		char ch;
-		int[] size = new int[1];
+		int[] array = new int[1];
 		ch = 'x';
 		printch(ch);
 		printch('a');
 		printr(average(1f, 4f));
-		dynarray(ref size, 100);
-		printi(size[2]);
+		dynarray(ref array, 100);
+		printi(array[2]);
 	}
 
 	public static void dynarray(ref int[] array, int length)
