@@ -35,8 +35,7 @@ class Module
 
 	public static char readch()
 	{
-		char ch = Console.ReadKey().KeyChar;
-		return ch;
+		return Console.ReadKey().KeyChar;
 	}
 
 	public static float readr()
@@ -65,8 +64,7 @@ class Module
 
 	public static int random(int max)
 	{
-		int num = generator.Next(0, max);
-		return num;
+		return generator.Next(0, max);
 	}
 
 	public static void Main()
